@@ -41,10 +41,10 @@ namespace CrabDevKit.Intermediary
         }
 
         /// <summary>
-        /// This string[] overload writes the private array field, not the list that the List
-        /// overload writes.
+        /// This writes the private array field that get_deobf_profanityList reads, not the list that
+        /// set_deobf_profanities writes.
         /// </summary>
-        public static void set_deobf_profanities(this ObjectPublicLi1StInStUnique self, string[] deobf_profanityList)
+        public static void set_deobf_profanityList(this ObjectPublicLi1StInStUnique self, string[] deobf_profanityList)
         {
             self.field_Private_ArrayOf_0 = deobf_profanityList;
         }

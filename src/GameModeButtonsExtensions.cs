@@ -87,7 +87,7 @@ namespace CrabDevKit.Intermediary
 		/// <summary>
 		/// This setter writes the same field that get_canPressButton reads.
 		/// </summary>
-		public static void set_currentButtonPresser(this GameModePublicInSiUISiIncuneSiUIBoUnique self, bool canPressButton)
+		public static void set_canPressButton(this GameModePublicInSiUISiIncuneSiUIBoUnique self, bool canPressButton)
 		{
 			self.field_Private_Boolean_0 = canPressButton;
 		}

@@ -25,7 +25,7 @@ namespace CrabDevKit.Intermediary
         /// <summary>
         /// Gets or sets the backing <see cref="Texture" /> field of this <see cref="PlayerManager" />.
         /// </summary>
-        public static Texture get_backing_profileTexture(this MonoBehaviourPublicCSstReshTrheObplBojuUnique self) => self.profileTexture;
+        public static Texture get_backing_profileTexture(this MonoBehaviourPublicCSstReshTrheObplBojuUnique self) => self.field_Private_Texture_0;
         /// <inheritdoc cref="get_backing_profileTexture" />
         public static void set_backing_profileTexture(this MonoBehaviourPublicCSstReshTrheObplBojuUnique self, Texture backing_profileTexture) => self.field_Private_Texture_0 = backing_profileTexture;
 
