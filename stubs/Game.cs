@@ -242,7 +242,7 @@ public class MonoBehaviourPublicCSDi2UIInstObUIloDiUnique : UnhollowerBaseLib.Il
     public int Method_Private_Int32_PDM_1() { CallLog.Record(nameof(Method_Private_Int32_PDM_1)); return default; }
     public string Method_Private_String_PDM_12() { CallLog.Record(nameof(Method_Private_String_PDM_12)); return default; }
     public string Method_Private_String_String_PDM_2(string arg0) { CallLog.Record(nameof(Method_Private_String_String_PDM_2), arg0); return default; }
-    public void Method_Private_String_String_PDM_5(string arg0) { CallLog.Record(nameof(Method_Private_String_String_PDM_5), arg0); }
+    public string Method_Private_String_String_PDM_5(string arg0) { CallLog.Record(nameof(Method_Private_String_String_PDM_5), arg0); return default; }
     public void Method_Private_Void_0() { CallLog.Record(nameof(Method_Private_Void_0)); }
     public void Method_Private_Void_1() { CallLog.Record(nameof(Method_Private_Void_1)); }
     public void Method_Private_Void_2() { CallLog.Record(nameof(Method_Private_Void_2)); }
@@ -1023,7 +1023,7 @@ public class MonoBehaviourPublicVeSioflaSiAulasiBoSiUnique : UnhollowerBaseLib.I
 public class Object1PublicObObUnique : UnhollowerBaseLib.Il2CppObjectBase
 {
     public InterfacePublicAbstractInRe1StVoBoStBoVoInUnique field_Private_InterfacePublicAbstractInRe1StVoBoStBoVoInUnique_0;
-    public Il2CppSystem.Collections.Generic.List<string> Method_Private_List_1_String_ArrayOf_0(string[] arg0) { CallLog.Record(nameof(Method_Private_List_1_String_ArrayOf_0), arg0); return default; }
+    public Il2CppSystem.Collections.Generic.List<string> Method_Private_List_1_String_ArrayOf_0(string[] arg0) { CallLog.Record(nameof(Method_Private_List_1_String_ArrayOf_0), (object)arg0); return default; }
     public Il2CppSystem.Collections.Generic.List<string> Method_Private_List_1_String_String_List_1_String_5(string arg0, Il2CppSystem.Collections.Generic.List<string> arg1) { CallLog.Record(nameof(Method_Private_List_1_String_String_List_1_String_5), arg0, arg1); return default; }
     public static string Method_Private_Static_String_List_1_String_5(Il2CppSystem.Collections.Generic.List<string> arg0) { CallLog.Record(nameof(Method_Private_Static_String_List_1_String_5), arg0); return default; }
     public static string Method_Private_Static_String_String_Char_1(string arg0, char arg1) { CallLog.Record(nameof(Method_Private_Static_String_String_Char_1), arg0, arg1); return default; }
@@ -1084,12 +1084,12 @@ public class ObjectPublicLi1StInStUnique : UnhollowerBaseLib.Il2CppObjectBase
 {
     public UnhollowerBaseLib.Il2CppStringArray field_Private_ArrayOf_0;
     public Il2CppSystem.Collections.Generic.List<string> field_Protected_List_1_String_0;
-    public bool Method_Public_Virtual_Final_New_Boolean_ArrayOf_14(string[] arg0) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_Boolean_ArrayOf_14), arg0); return default; }
+    public bool Method_Public_Virtual_Final_New_Boolean_ArrayOf_14(string[] arg0) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_Boolean_ArrayOf_14), (object)arg0); return default; }
     public bool Method_Public_Virtual_Final_New_Boolean_List_1_String_15(Il2CppSystem.Collections.Generic.List<string> arg0) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_Boolean_List_1_String_15), arg0); return default; }
     public bool Method_Public_Virtual_Final_New_Boolean_String_5(string arg0) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_Boolean_String_5), arg0); return default; }
     public int Method_Public_Virtual_Final_New_Int32_1() { CallLog.Record(nameof(Method_Public_Virtual_Final_New_Int32_1)); return default; }
     public void Method_Public_Virtual_Final_New_Void_8() { CallLog.Record(nameof(Method_Public_Virtual_Final_New_Void_8)); }
-    public void Method_Public_Virtual_Final_New_Void_ArrayOf_9(string[] arg0) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_Void_ArrayOf_9), arg0); }
+    public void Method_Public_Virtual_Final_New_Void_ArrayOf_9(string[] arg0) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_Void_ArrayOf_9), (object)arg0); }
     public void Method_Public_Virtual_Final_New_Void_List_1_String_9(Il2CppSystem.Collections.Generic.List<string> arg0) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_Void_List_1_String_9), arg0); }
     public void Method_Public_Virtual_Final_New_Void_String_15(string arg0) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_Void_String_15), arg0); }
 }
