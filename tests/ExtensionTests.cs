@@ -149,7 +149,7 @@ public class ExtensionTests
             if (type.IsEnum)
                 return Enum.ToObject(type, n);
             if (type.IsPrimitive)
-                return Convert.ChangeType(n, type);
+                return Convert.ChangeType(type == typeof(byte) || type == typeof(sbyte) ? n % 100 + 1 : n, type);
             if (type.IsArray && type.GetArrayRank() == 2)
             {
                 var grid = Array.CreateInstance(type.GetElementType(), 2, 3);
