@@ -190,10 +190,10 @@ namespace CrabDevKit.Intermediary
             self.Method_Private_Void_PDM_7();
         }
 
-        public static void Deobf_ReturnTest2(this MonoBehaviourPublicCSDi2UIInstObUIloDiUnique self, string unused)
+        public static string Deobf_ReturnTest2(this MonoBehaviourPublicCSDi2UIInstObUIloDiUnique self, string unused)
         {
-            // The game method returns a string, but this wrapper discards it.
-            self.Method_Private_String_String_PDM_5(unused);
+            // The game method's return value is passed back to the caller.
+            return self.Method_Private_String_String_PDM_5(unused);
         }
     }
 }

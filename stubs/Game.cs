@@ -1,6 +1,7 @@
 // Stand-in for the game's own interop assembly: the game types that src/ uses, with only the members
 // it uses. A plain host stand-in with no game logic: fields and properties hold what is written to
-// them, and every method records its name and arguments in CallLog and returns its type's default.
+// them, and every method records its name and arguments in CallLog and returns what CallLog.Return
+// gives.
 
 public class BaseMeshEffectPublicCom_VeBom_Li1UIm_CoUnique : UnhollowerBaseLib.Il2CppObjectBase
 {
@@ -25,7 +26,7 @@ public class BlockManager : UnhollowerBaseLib.Il2CppObjectBase
     public UnityEngine.Vector3 field_Private_Vector3_1;
     public UnityEngine.Vector3 field_Private_Vector3_2;
     public UnityEngine.Vector3 field_Private_Vector3_3;
-    public Il2CppSystem.Collections.IEnumerator Method_Private_IEnumerator_Vector2_PDM_5(UnityEngine.Vector2 arg0) { CallLog.Record(nameof(Method_Private_IEnumerator_Vector2_PDM_5), arg0); return default; }
+    public Il2CppSystem.Collections.IEnumerator Method_Private_IEnumerator_Vector2_PDM_5(UnityEngine.Vector2 arg0) { CallLog.Record(nameof(Method_Private_IEnumerator_Vector2_PDM_5), arg0); return CallLog.Return<Il2CppSystem.Collections.IEnumerator>(); }
     public void Method_Private_Void_MeshFilter_PDM_12(UnityEngine.MeshFilter arg0) { CallLog.Record(nameof(Method_Private_Void_MeshFilter_PDM_12), arg0); }
 }
 public class CosmeticItem : UnhollowerBaseLib.Il2CppObjectBase
@@ -44,11 +45,11 @@ public class GameMode : UnhollowerBaseLib.Il2CppObjectBase
 }
 public class GameModeData : UnhollowerBaseLib.Il2CppObjectBase
 {
-    public Il2CppSystem.Collections.Generic.List<Map> Method_Private_List_1_Map_List_1_EnumNPublicSealedvasmmelaan5vUnique_0(Il2CppSystem.Collections.Generic.List<Map.EnumNPublicSealedvasmmelaan5vUnique> arg0) { CallLog.Record(nameof(Method_Private_List_1_Map_List_1_EnumNPublicSealedvasmmelaan5vUnique_0), arg0); return default; }
-    public bool Method_Public_Boolean_Int32_1(int arg0) { CallLog.Record(nameof(Method_Public_Boolean_Int32_1), arg0); return default; }
-    public int Method_Public_Int32_Int32_PDM_1(int arg0) { CallLog.Record(nameof(Method_Public_Int32_Int32_PDM_1), arg0); return default; }
-    public Map Method_Public_Map_Int32_0(int arg0) { CallLog.Record(nameof(Method_Public_Map_Int32_0), arg0); return default; }
-    public Il2CppSystem.Type Method_Public_Type_0() { CallLog.Record(nameof(Method_Public_Type_0)); return default; }
+    public Il2CppSystem.Collections.Generic.List<Map> Method_Private_List_1_Map_List_1_EnumNPublicSealedvasmmelaan5vUnique_0(Il2CppSystem.Collections.Generic.List<Map.EnumNPublicSealedvasmmelaan5vUnique> arg0) { CallLog.Record(nameof(Method_Private_List_1_Map_List_1_EnumNPublicSealedvasmmelaan5vUnique_0), arg0); return CallLog.Return<Il2CppSystem.Collections.Generic.List<Map>>(); }
+    public bool Method_Public_Boolean_Int32_1(int arg0) { CallLog.Record(nameof(Method_Public_Boolean_Int32_1), arg0); return CallLog.Return<bool>(); }
+    public int Method_Public_Int32_Int32_PDM_1(int arg0) { CallLog.Record(nameof(Method_Public_Int32_Int32_PDM_1), arg0); return CallLog.Return<int>(); }
+    public Map Method_Public_Map_Int32_0(int arg0) { CallLog.Record(nameof(Method_Public_Map_Int32_0), arg0); return CallLog.Return<Map>(); }
+    public Il2CppSystem.Type Method_Public_Type_0() { CallLog.Record(nameof(Method_Public_Type_0)); return CallLog.Return<Il2CppSystem.Type>(); }
 }
 public class GameModePublicDi2UIInidnTInUnique : UnhollowerBaseLib.Il2CppObjectBase { }
 public class GameModePublicDi2UIObstBocaSiacwaUnique : UnhollowerBaseLib.Il2CppObjectBase
@@ -58,8 +59,8 @@ public class GameModePublicDi2UIObstBocaSiacwaUnique : UnhollowerBaseLib.Il2CppO
         public int field_Public_Int32_0;
         public int field_Public_Int32_1;
         public MonoBehaviourPublicCSstReshTrheObplBojuUnique field_Public_MonoBehaviourPublicCSstReshTrheObplBojuUnique_0;
-        public int Method_Public_Int32_7() { CallLog.Record(nameof(Method_Public_Int32_7)); return default; }
-        public string Method_Public_String_PDM_38() { CallLog.Record(nameof(Method_Public_String_PDM_38)); return default; }
+        public int Method_Public_Int32_7() { CallLog.Record(nameof(Method_Public_Int32_7)); return CallLog.Return<int>(); }
+        public string Method_Public_String_PDM_38() { CallLog.Record(nameof(Method_Public_String_PDM_38)); return CallLog.Return<string>(); }
     }
 }
 public class GameModePublicInSiInSiInInUnique : UnhollowerBaseLib.Il2CppObjectBase
@@ -81,7 +82,7 @@ public class GameModePublicInSiLiSiIn1UIObBoUnique : UnhollowerBaseLib.Il2CppObj
     public ObjectPublicSiBoSiSiSiUnique field_Private_ObjectPublicSiBoSiSiSiUnique_0;
     public float field_Private_Single_0;
     public float field_Private_Single_1;
-    public Il2CppSystem.Collections.Generic.List<ulong> Method_Private_List_1_UInt64_2() { CallLog.Record(nameof(Method_Private_List_1_UInt64_2)); return default; }
+    public Il2CppSystem.Collections.Generic.List<ulong> Method_Private_List_1_UInt64_2() { CallLog.Record(nameof(Method_Private_List_1_UInt64_2)); return CallLog.Return<Il2CppSystem.Collections.Generic.List<ulong>>(); }
     public void Method_Private_Void_4() { CallLog.Record(nameof(Method_Private_Void_4)); }
     public void Method_Private_Void_5() { CallLog.Record(nameof(Method_Private_Void_5)); }
     public void Method_Private_Void_UInt64_UInt64_4(ulong arg0, ulong arg1) { CallLog.Record(nameof(Method_Private_Void_UInt64_UInt64_4), arg0, arg1); }
@@ -98,8 +99,8 @@ public class GameModePublicInSiUISiIncuneSiUIBoUnique : UnhollowerBaseLib.Il2Cpp
     public float field_Private_Single_2;
     public float field_Private_Single_3;
     public float field_Private_Single_4;
-    public Il2CppSystem.Collections.IEnumerator Method_Private_IEnumerator_UInt64_Int32_PDM_3(ulong arg0, int arg1) { CallLog.Record(nameof(Method_Private_IEnumerator_UInt64_Int32_PDM_3), arg0, arg1); return default; }
-    public Il2CppSystem.Collections.Generic.List<ulong> Method_Private_List_1_UInt64_1() { CallLog.Record(nameof(Method_Private_List_1_UInt64_1)); return default; }
+    public Il2CppSystem.Collections.IEnumerator Method_Private_IEnumerator_UInt64_Int32_PDM_3(ulong arg0, int arg1) { CallLog.Record(nameof(Method_Private_IEnumerator_UInt64_Int32_PDM_3), arg0, arg1); return CallLog.Return<Il2CppSystem.Collections.IEnumerator>(); }
+    public Il2CppSystem.Collections.Generic.List<ulong> Method_Private_List_1_UInt64_1() { CallLog.Record(nameof(Method_Private_List_1_UInt64_1)); return CallLog.Return<Il2CppSystem.Collections.Generic.List<ulong>>(); }
     public void Method_Private_Void_1() { CallLog.Record(nameof(Method_Private_Void_1)); }
     public void Method_Private_Void_Boolean_PDM_2(bool arg0) { CallLog.Record(nameof(Method_Private_Void_Boolean_PDM_2), arg0); }
     public void Method_Private_Void_PDM_1() { CallLog.Record(nameof(Method_Private_Void_PDM_1)); }
@@ -111,11 +112,11 @@ public class GameModePublicLi1InLi1InUnique : UnhollowerBaseLib.Il2CppObjectBase
 {
     public Il2CppSystem.Collections.Generic.List<int> field_Private_List_1_Int32_0;
     public Il2CppSystem.Collections.Generic.List<int> field_Private_List_1_Int32_1;
-    public Il2CppSystem.Collections.Generic.List<int> Method_Private_List_1_Int32_3() { CallLog.Record(nameof(Method_Private_List_1_Int32_3)); return default; }
+    public Il2CppSystem.Collections.Generic.List<int> Method_Private_List_1_Int32_3() { CallLog.Record(nameof(Method_Private_List_1_Int32_3)); return CallLog.Return<Il2CppSystem.Collections.Generic.List<int>>(); }
 }
 public class GameModePublicLi1UIsehiLi1UIDi2Unique : UnhollowerBaseLib.Il2CppObjectBase
 {
-    public Il2CppSystem.Collections.Generic.List<ulong> Method_Private_List_1_UInt64_0() { CallLog.Record(nameof(Method_Private_List_1_UInt64_0)); return default; }
+    public Il2CppSystem.Collections.Generic.List<ulong> Method_Private_List_1_UInt64_0() { CallLog.Record(nameof(Method_Private_List_1_UInt64_0)); return CallLog.Return<Il2CppSystem.Collections.Generic.List<ulong>>(); }
     public void Method_Private_Void_PDM_3() { CallLog.Record(nameof(Method_Private_Void_PDM_3)); }
     public void Method_Private_Void_UInt64_Boolean_0(ulong arg0, bool arg1) { CallLog.Record(nameof(Method_Private_Void_UInt64_Boolean_0), arg0, arg1); }
 }
@@ -124,7 +125,7 @@ public class GameModePublicLi1UItaDi2InUIplSiUnique : UnhollowerBaseLib.Il2CppOb
     public Il2CppSystem.Collections.Generic.List<ulong> field_Private_List_1_UInt64_0;
     public float field_Private_Single_0;
     public float field_Private_Single_1;
-    public Il2CppSystem.Collections.Generic.List<ulong> Method_Private_List_1_UInt64_1() { CallLog.Record(nameof(Method_Private_List_1_UInt64_1)); return default; }
+    public Il2CppSystem.Collections.Generic.List<ulong> Method_Private_List_1_UInt64_1() { CallLog.Record(nameof(Method_Private_List_1_UInt64_1)); return CallLog.Return<Il2CppSystem.Collections.Generic.List<ulong>>(); }
     public void Method_Private_Void_Boolean_PDM_2(bool arg0) { CallLog.Record(nameof(Method_Private_Void_Boolean_PDM_2), arg0); }
     public void Method_Private_Void_PDM_15() { CallLog.Record(nameof(Method_Private_Void_PDM_15)); }
     public void Method_Private_Void_PDM_6() { CallLog.Record(nameof(Method_Private_Void_PDM_6)); }
@@ -156,7 +157,7 @@ public class MonoBehaviour1PublicGaobSimoVemoVeUnique : UnhollowerBaseLib.Il2Cpp
 public class MonoBehaviour1PublicTekeIncuStUnique : UnhollowerBaseLib.Il2CppObjectBase
 {
     public string field_Private_String_0;
-    public string Method_Private_String_Int32_0(int arg0) { CallLog.Record(nameof(Method_Private_String_Int32_0), arg0); return default; }
+    public string Method_Private_String_Int32_0(int arg0) { CallLog.Record(nameof(Method_Private_String_Int32_0), arg0); return CallLog.Return<string>(); }
     public void Method_Private_Void_0() { CallLog.Record(nameof(Method_Private_Void_0)); }
 }
 public class MonoBehaviour1PublicTMdrTeseLi1StUnique : UnhollowerBaseLib.Il2CppObjectBase
@@ -239,10 +240,10 @@ public class MonoBehaviourPublicCSDi2UIInstObUIloDiUnique : UnhollowerBaseLib.Il
     public string field_Private_String_0;
     public bool practiceMode { get; set; }
     public string serverName { get; set; }
-    public int Method_Private_Int32_PDM_1() { CallLog.Record(nameof(Method_Private_Int32_PDM_1)); return default; }
-    public string Method_Private_String_PDM_12() { CallLog.Record(nameof(Method_Private_String_PDM_12)); return default; }
-    public string Method_Private_String_String_PDM_2(string arg0) { CallLog.Record(nameof(Method_Private_String_String_PDM_2), arg0); return default; }
-    public string Method_Private_String_String_PDM_5(string arg0) { CallLog.Record(nameof(Method_Private_String_String_PDM_5), arg0); return default; }
+    public int Method_Private_Int32_PDM_1() { CallLog.Record(nameof(Method_Private_Int32_PDM_1)); return CallLog.Return<int>(); }
+    public string Method_Private_String_PDM_12() { CallLog.Record(nameof(Method_Private_String_PDM_12)); return CallLog.Return<string>(); }
+    public string Method_Private_String_String_PDM_2(string arg0) { CallLog.Record(nameof(Method_Private_String_String_PDM_2), arg0); return CallLog.Return<string>(); }
+    public string Method_Private_String_String_PDM_5(string arg0) { CallLog.Record(nameof(Method_Private_String_String_PDM_5), arg0); return CallLog.Return<string>(); }
     public void Method_Private_Void_0() { CallLog.Record(nameof(Method_Private_Void_0)); }
     public void Method_Private_Void_1() { CallLog.Record(nameof(Method_Private_Void_1)); }
     public void Method_Private_Void_2() { CallLog.Record(nameof(Method_Private_Void_2)); }
@@ -274,7 +275,7 @@ public class MonoBehaviourPublicDi2UIObacspDi2UIObUnique : UnhollowerBaseLib.Il2
     public float field_Private_Single_1;
     public ulong field_Private_UInt64_0;
     public UnityEngine.Vector3 field_Private_Vector3_0;
-    public Il2CppSystem.Collections.IEnumerator Method_Private_IEnumerator_MonoBehaviourPublicCSstReshTrheObplBojuUnique_Single_0(MonoBehaviourPublicCSstReshTrheObplBojuUnique arg0, float arg1) { CallLog.Record(nameof(Method_Private_IEnumerator_MonoBehaviourPublicCSstReshTrheObplBojuUnique_Single_0), arg0, arg1); return default; }
+    public Il2CppSystem.Collections.IEnumerator Method_Private_IEnumerator_MonoBehaviourPublicCSstReshTrheObplBojuUnique_Single_0(MonoBehaviourPublicCSstReshTrheObplBojuUnique arg0, float arg1) { CallLog.Record(nameof(Method_Private_IEnumerator_MonoBehaviourPublicCSstReshTrheObplBojuUnique_Single_0), arg0, arg1); return CallLog.Return<Il2CppSystem.Collections.IEnumerator>(); }
     public void Method_Private_Void_0() { CallLog.Record(nameof(Method_Private_Void_0)); }
     public void Method_Private_Void_UInt64_PDM_1(ulong arg0) { CallLog.Record(nameof(Method_Private_Void_UInt64_PDM_1), arg0); }
 }
@@ -463,17 +464,17 @@ public class MonoBehaviourPublicGaplfoGaTrorplTrRiBoUnique : UnhollowerBaseLib.I
     public bool jumping { get; set; }
     public float playerHeight { get; set; }
     public bool sprinting { get; set; }
-    public bool Method_Private_Boolean_0() { CallLog.Record(nameof(Method_Private_Boolean_0)); return default; }
-    public bool Method_Private_Boolean_1() { CallLog.Record(nameof(Method_Private_Boolean_1)); return default; }
-    public bool Method_Private_Boolean_2() { CallLog.Record(nameof(Method_Private_Boolean_2)); return default; }
-    public bool Method_Private_Boolean_Vector2_0(UnityEngine.Vector2 arg0) { CallLog.Record(nameof(Method_Private_Boolean_Vector2_0), arg0); return default; }
-    public bool Method_Private_Boolean_Vector2_PDM_1(UnityEngine.Vector2 arg0) { CallLog.Record(nameof(Method_Private_Boolean_Vector2_PDM_1), arg0); return default; }
-    public bool Method_Private_Boolean_Vector3_Collision_0(UnityEngine.Vector3 arg0, UnityEngine.Collision arg1) { CallLog.Record(nameof(Method_Private_Boolean_Vector3_Collision_0), arg0, arg1); return default; }
-    public bool Method_Private_Boolean_Vector3_PDM_0(UnityEngine.Vector3 arg0) { CallLog.Record(nameof(Method_Private_Boolean_Vector3_PDM_0), arg0); return default; }
-    public bool Method_Private_Boolean_Vector3_PDM_1(UnityEngine.Vector3 arg0) { CallLog.Record(nameof(Method_Private_Boolean_Vector3_PDM_1), arg0); return default; }
-    public bool Method_Private_Boolean_Vector3_PDM_4(UnityEngine.Vector3 arg0) { CallLog.Record(nameof(Method_Private_Boolean_Vector3_PDM_4), arg0); return default; }
-    public bool Method_Private_Boolean_Vector3_PDM_5(UnityEngine.Vector3 arg0) { CallLog.Record(nameof(Method_Private_Boolean_Vector3_PDM_5), arg0); return default; }
-    public bool Method_Private_Boolean_Vector3_PDM_6(UnityEngine.Vector3 arg0) { CallLog.Record(nameof(Method_Private_Boolean_Vector3_PDM_6), arg0); return default; }
+    public bool Method_Private_Boolean_0() { CallLog.Record(nameof(Method_Private_Boolean_0)); return CallLog.Return<bool>(); }
+    public bool Method_Private_Boolean_1() { CallLog.Record(nameof(Method_Private_Boolean_1)); return CallLog.Return<bool>(); }
+    public bool Method_Private_Boolean_2() { CallLog.Record(nameof(Method_Private_Boolean_2)); return CallLog.Return<bool>(); }
+    public bool Method_Private_Boolean_Vector2_0(UnityEngine.Vector2 arg0) { CallLog.Record(nameof(Method_Private_Boolean_Vector2_0), arg0); return CallLog.Return<bool>(); }
+    public bool Method_Private_Boolean_Vector2_PDM_1(UnityEngine.Vector2 arg0) { CallLog.Record(nameof(Method_Private_Boolean_Vector2_PDM_1), arg0); return CallLog.Return<bool>(); }
+    public bool Method_Private_Boolean_Vector3_Collision_0(UnityEngine.Vector3 arg0, UnityEngine.Collision arg1) { CallLog.Record(nameof(Method_Private_Boolean_Vector3_Collision_0), arg0, arg1); return CallLog.Return<bool>(); }
+    public bool Method_Private_Boolean_Vector3_PDM_0(UnityEngine.Vector3 arg0) { CallLog.Record(nameof(Method_Private_Boolean_Vector3_PDM_0), arg0); return CallLog.Return<bool>(); }
+    public bool Method_Private_Boolean_Vector3_PDM_1(UnityEngine.Vector3 arg0) { CallLog.Record(nameof(Method_Private_Boolean_Vector3_PDM_1), arg0); return CallLog.Return<bool>(); }
+    public bool Method_Private_Boolean_Vector3_PDM_4(UnityEngine.Vector3 arg0) { CallLog.Record(nameof(Method_Private_Boolean_Vector3_PDM_4), arg0); return CallLog.Return<bool>(); }
+    public bool Method_Private_Boolean_Vector3_PDM_5(UnityEngine.Vector3 arg0) { CallLog.Record(nameof(Method_Private_Boolean_Vector3_PDM_5), arg0); return CallLog.Return<bool>(); }
+    public bool Method_Private_Boolean_Vector3_PDM_6(UnityEngine.Vector3 arg0) { CallLog.Record(nameof(Method_Private_Boolean_Vector3_PDM_6), arg0); return CallLog.Return<bool>(); }
     public static void Method_Private_Static_Void_MonoBehaviourPublicGaplfoGaTrorplTrRiBoUnique_PDM_0(MonoBehaviourPublicGaplfoGaTrorplTrRiBoUnique arg0) { CallLog.Record(nameof(Method_Private_Static_Void_MonoBehaviourPublicGaplfoGaTrorplTrRiBoUnique_PDM_0), arg0); }
     public void Method_Private_Void_0() { CallLog.Record(nameof(Method_Private_Void_0)); }
     public void Method_Private_Void_1() { CallLog.Record(nameof(Method_Private_Void_1)); }
@@ -533,7 +534,7 @@ public class MonoBehaviourPublicHa1MeObouCoSiouBoprUnique : UnhollowerBaseLib.Il
     public UnityEngine.Material field_Private_Material_0;
     public UnityEngine.Material field_Private_Material_1;
     public static Il2CppSystem.Collections.Generic.HashSet<UnityEngine.Mesh> field_Private_Static_HashSet_1_Mesh_0;
-    public Il2CppSystem.Collections.Generic.List<UnityEngine.Vector3> Method_Private_List_1_Vector3_Mesh_0(UnityEngine.Mesh arg0) { CallLog.Record(nameof(Method_Private_List_1_Vector3_Mesh_0), arg0); return default; }
+    public Il2CppSystem.Collections.Generic.List<UnityEngine.Vector3> Method_Private_List_1_Vector3_Mesh_0(UnityEngine.Mesh arg0) { CallLog.Record(nameof(Method_Private_List_1_Vector3_Mesh_0), arg0); return CallLog.Return<Il2CppSystem.Collections.Generic.List<UnityEngine.Vector3>>(); }
     public void Method_Private_Void_0() { CallLog.Record(nameof(Method_Private_Void_0)); }
     public void Method_Private_Void_1() { CallLog.Record(nameof(Method_Private_Void_1)); }
     public void Method_Private_Void_2() { CallLog.Record(nameof(Method_Private_Void_2)); }
@@ -580,7 +581,7 @@ public class MonoBehaviourPublicLawhTrcaGacuMaouUnique : UnhollowerBaseLib.Il2Cp
 }
 public class MonoBehaviourPublicLi1QudaDi2InquQuacUnique : UnhollowerBaseLib.Il2CppObjectBase
 {
-    public int Method_Private_Int32_PDM_1() { CallLog.Record(nameof(Method_Private_Int32_PDM_1)); return default; }
+    public int Method_Private_Int32_PDM_1() { CallLog.Record(nameof(Method_Private_Int32_PDM_1)); return CallLog.Return<int>(); }
     public void Method_Private_Void_PDM_61() { CallLog.Record(nameof(Method_Private_Void_PDM_61)); }
     public void Method_Private_Void_PDM_81() { CallLog.Record(nameof(Method_Private_Void_PDM_81)); }
 }
@@ -626,7 +627,7 @@ public class MonoBehaviourPublicObInLi1GagasmLi1GaUnique : UnhollowerBaseLib.Il2
     public int field_Private_Int32_0;
     public int field_Private_Int32_1;
     public Il2CppSystem.Random field_Private_Random_0;
-    public ulong Method_Private_UInt64_0() { CallLog.Record(nameof(Method_Private_UInt64_0)); return default; }
+    public ulong Method_Private_UInt64_0() { CallLog.Record(nameof(Method_Private_UInt64_0)); return CallLog.Return<ulong>(); }
     public void Method_Private_Void_0() { CallLog.Record(nameof(Method_Private_Void_0)); }
     public void Method_Private_Void_1() { CallLog.Record(nameof(Method_Private_Void_1)); }
     public void Method_Private_Void_2() { CallLog.Record(nameof(Method_Private_Void_2)); }
@@ -717,7 +718,7 @@ public class MonoBehaviourPublicRaovTMinTemeColoonCoUnique : UnhollowerBaseLib.I
     public string field_Private_String_1;
     public string field_Private_String_2;
     public bool typing { get; set; }
-    public string Method_Private_String_String_0(string arg0) { CallLog.Record(nameof(Method_Private_String_String_0), arg0); return default; }
+    public string Method_Private_String_String_0(string arg0) { CallLog.Record(nameof(Method_Private_String_String_0), arg0); return CallLog.Return<string>(); }
     public void Method_Private_Void_0() { CallLog.Record(nameof(Method_Private_Void_0)); }
     public void Method_Private_Void_1() { CallLog.Record(nameof(Method_Private_Void_1)); }
     public void Method_Private_Void_2() { CallLog.Record(nameof(Method_Private_Void_2)); }
@@ -730,7 +731,7 @@ public class MonoBehaviourPublicRebaTrliTeTrlinataTeUnique : UnhollowerBaseLib.I
     public float field_Private_Single_1;
     public float field_Private_Single_2;
     public string field_Private_String_0;
-    public Il2CppSystem.Collections.IEnumerator Method_Private_IEnumerator_Single_CosmeticItem_Dictionary_2_String_String_RectTransform_1(float arg0, CosmeticItem arg1, Il2CppSystem.Collections.Generic.Dictionary<string, string> arg2, UnityEngine.RectTransform arg3) { CallLog.Record(nameof(Method_Private_IEnumerator_Single_CosmeticItem_Dictionary_2_String_String_RectTransform_1), arg0, arg1, arg2, arg3); return default; }
+    public Il2CppSystem.Collections.IEnumerator Method_Private_IEnumerator_Single_CosmeticItem_Dictionary_2_String_String_RectTransform_1(float arg0, CosmeticItem arg1, Il2CppSystem.Collections.Generic.Dictionary<string, string> arg2, UnityEngine.RectTransform arg3) { CallLog.Record(nameof(Method_Private_IEnumerator_Single_CosmeticItem_Dictionary_2_String_String_RectTransform_1), arg0, arg1, arg2, arg3); return CallLog.Return<Il2CppSystem.Collections.IEnumerator>(); }
 }
 public class MonoBehaviourPublicRiboSiUnique : UnhollowerBaseLib.Il2CppObjectBase
 {
@@ -763,7 +764,7 @@ public class MonoBehaviourPublicSiIndeSibaInRa20Vo20Unique : UnhollowerBaseLib.I
     public int field_Private_Int32_0;
     public Il2CppSystem.Random field_Private_Random_0;
     public float field_Private_Single_0;
-    public MonoBehaviourPublicCSstReshTrheObplBojuUnique Method_Private_MonoBehaviourPublicCSstReshTrheObplBojuUnique_PDM_0() { CallLog.Record(nameof(Method_Private_MonoBehaviourPublicCSstReshTrheObplBojuUnique_PDM_0)); return default; }
+    public MonoBehaviourPublicCSstReshTrheObplBojuUnique Method_Private_MonoBehaviourPublicCSstReshTrheObplBojuUnique_PDM_0() { CallLog.Record(nameof(Method_Private_MonoBehaviourPublicCSstReshTrheObplBojuUnique_PDM_0)); return CallLog.Return<MonoBehaviourPublicCSstReshTrheObplBojuUnique>(); }
     public void Method_Private_Void_PDM_1() { CallLog.Record(nameof(Method_Private_Void_PDM_1)); }
 }
 public class MonoBehaviourPublicSiIndeSibaInRaVoAw20Unique : UnhollowerBaseLib.Il2CppObjectBase
@@ -771,7 +772,7 @@ public class MonoBehaviourPublicSiIndeSibaInRaVoAw20Unique : UnhollowerBaseLib.I
     public int field_Private_Int32_0;
     public Il2CppSystem.Random field_Private_Random_0;
     public float field_Private_Single_0;
-    public MonoBehaviourPublicCSstReshTrheObplBojuUnique Method_Private_MonoBehaviourPublicCSstReshTrheObplBojuUnique_PDM_9() { CallLog.Record(nameof(Method_Private_MonoBehaviourPublicCSstReshTrheObplBojuUnique_PDM_9)); return default; }
+    public MonoBehaviourPublicCSstReshTrheObplBojuUnique Method_Private_MonoBehaviourPublicCSstReshTrheObplBojuUnique_PDM_9() { CallLog.Record(nameof(Method_Private_MonoBehaviourPublicCSstReshTrheObplBojuUnique_PDM_9)); return CallLog.Return<MonoBehaviourPublicCSstReshTrheObplBojuUnique>(); }
     public void Method_Private_Void_PDM_17() { CallLog.Record(nameof(Method_Private_Void_PDM_17)); }
 }
 public class MonoBehaviourPublicSimimaSioufoupSiIndaUnique : UnhollowerBaseLib.Il2CppObjectBase
@@ -889,7 +890,7 @@ public class MonoBehaviourPublicTeprUIObUIBotiRabamaUnique : UnhollowerBaseLib.I
     public int field_Private_Int32_0;
     public ObjectPublicSiBoSiSiSiUnique field_Private_ObjectPublicSiBoSiSiSiUnique_0;
     public ulong field_Private_UInt64_0;
-    public Il2CppSystem.Collections.IEnumerator Method_Private_IEnumerator_String_0(string arg0) { CallLog.Record(nameof(Method_Private_IEnumerator_String_0), arg0); return default; }
+    public Il2CppSystem.Collections.IEnumerator Method_Private_IEnumerator_String_0(string arg0) { CallLog.Record(nameof(Method_Private_IEnumerator_String_0), arg0); return CallLog.Return<Il2CppSystem.Collections.IEnumerator>(); }
     public void Method_Private_Void_AsyncOperation_0(UnityEngine.AsyncOperation arg0) { CallLog.Record(nameof(Method_Private_Void_AsyncOperation_0), arg0); }
     public void Method_Private_Void_PDM_22() { CallLog.Record(nameof(Method_Private_Void_PDM_22)); }
     public void Method_Private_Void_PDM_24() { CallLog.Record(nameof(Method_Private_Void_PDM_24)); }
@@ -959,10 +960,10 @@ public class MonoBehaviourPublicTrplVeofdeVevaCaRiVeUnique : UnhollowerBaseLib.I
     public UnityEngine.Vector3 field_Private_Vector3_2;
     public UnityEngine.Vector3 field_Private_Vector3_3;
     public MonoBehaviourPublicTrplVeofdeVevaCaRiVeUnique.EnumNPublicSealedvaPlSpPlFr5vUnique state { get; set; }
-    public bool Method_Private_Boolean_0() { CallLog.Record(nameof(Method_Private_Boolean_0)); return default; }
-    public bool Method_Private_Boolean_1() { CallLog.Record(nameof(Method_Private_Boolean_1)); return default; }
+    public bool Method_Private_Boolean_0() { CallLog.Record(nameof(Method_Private_Boolean_0)); return CallLog.Return<bool>(); }
+    public bool Method_Private_Boolean_1() { CallLog.Record(nameof(Method_Private_Boolean_1)); return CallLog.Return<bool>(); }
     public static void Method_Private_Static_Void_MonoBehaviourPublicTrplVeofdeVevaCaRiVeUnique_PDM_0(MonoBehaviourPublicTrplVeofdeVevaCaRiVeUnique arg0) { CallLog.Record(nameof(Method_Private_Static_Void_MonoBehaviourPublicTrplVeofdeVevaCaRiVeUnique_PDM_0), arg0); }
-    public UnityEngine.Vector3 Method_Private_Vector3_Vector3_Single_Single_PDM_0(UnityEngine.Vector3 arg0, float arg1, float arg2) { CallLog.Record(nameof(Method_Private_Vector3_Vector3_Single_Single_PDM_0), arg0, arg1, arg2); return default; }
+    public UnityEngine.Vector3 Method_Private_Vector3_Vector3_Single_Single_PDM_0(UnityEngine.Vector3 arg0, float arg1, float arg2) { CallLog.Record(nameof(Method_Private_Vector3_Vector3_Single_Single_PDM_0), arg0, arg1, arg2); return CallLog.Return<UnityEngine.Vector3>(); }
     public void Method_Private_Void_0() { CallLog.Record(nameof(Method_Private_Void_0)); }
     public void Method_Private_Void_1() { CallLog.Record(nameof(Method_Private_Void_1)); }
     public void Method_Private_Void_2() { CallLog.Record(nameof(Method_Private_Void_2)); }
@@ -1017,35 +1018,35 @@ public class MonoBehaviourPublicVeSioflaSiAulasiBoSiUnique : UnhollowerBaseLib.I
     public float field_Private_Single_1;
     public float field_Private_Single_2;
     public UnityEngine.Vector3 field_Private_Vector3_0;
-    public float Method_Private_Single_PDM_17() { CallLog.Record(nameof(Method_Private_Single_PDM_17)); return default; }
+    public float Method_Private_Single_PDM_17() { CallLog.Record(nameof(Method_Private_Single_PDM_17)); return CallLog.Return<float>(); }
     public void Method_Private_Void_PDM_0() { CallLog.Record(nameof(Method_Private_Void_PDM_0)); }
 }
 public class Object1PublicObObUnique : UnhollowerBaseLib.Il2CppObjectBase
 {
     public InterfacePublicAbstractInRe1StVoBoStBoVoInUnique field_Private_InterfacePublicAbstractInRe1StVoBoStBoVoInUnique_0;
-    public Il2CppSystem.Collections.Generic.List<string> Method_Private_List_1_String_ArrayOf_0(string[] arg0) { CallLog.Record(nameof(Method_Private_List_1_String_ArrayOf_0), (object)arg0); return default; }
-    public Il2CppSystem.Collections.Generic.List<string> Method_Private_List_1_String_String_List_1_String_5(string arg0, Il2CppSystem.Collections.Generic.List<string> arg1) { CallLog.Record(nameof(Method_Private_List_1_String_String_List_1_String_5), arg0, arg1); return default; }
-    public static string Method_Private_Static_String_List_1_String_5(Il2CppSystem.Collections.Generic.List<string> arg0) { CallLog.Record(nameof(Method_Private_Static_String_List_1_String_5), arg0); return default; }
-    public static string Method_Private_Static_String_String_Char_1(string arg0, char arg1) { CallLog.Record(nameof(Method_Private_Static_String_String_Char_1), arg0, arg1); return default; }
-    public Il2CppSystem.Text.StringBuilder Method_Private_StringBuilder_Char_List_1_String_StringBuilder_StringBuilder_Boolean_2(char arg0, Il2CppSystem.Collections.Generic.List<string> arg1, Il2CppSystem.Text.StringBuilder arg2, Il2CppSystem.Text.StringBuilder arg3, bool arg4) { CallLog.Record(nameof(Method_Private_StringBuilder_Char_List_1_String_StringBuilder_StringBuilder_Boolean_2), arg0, arg1, arg2, arg3, arg4); return default; }
+    public Il2CppSystem.Collections.Generic.List<string> Method_Private_List_1_String_ArrayOf_0(string[] arg0) { CallLog.Record(nameof(Method_Private_List_1_String_ArrayOf_0), (object)arg0); return CallLog.Return<Il2CppSystem.Collections.Generic.List<string>>(); }
+    public Il2CppSystem.Collections.Generic.List<string> Method_Private_List_1_String_String_List_1_String_5(string arg0, Il2CppSystem.Collections.Generic.List<string> arg1) { CallLog.Record(nameof(Method_Private_List_1_String_String_List_1_String_5), arg0, arg1); return CallLog.Return<Il2CppSystem.Collections.Generic.List<string>>(); }
+    public static string Method_Private_Static_String_List_1_String_5(Il2CppSystem.Collections.Generic.List<string> arg0) { CallLog.Record(nameof(Method_Private_Static_String_List_1_String_5), arg0); return CallLog.Return<string>(); }
+    public static string Method_Private_Static_String_String_Char_1(string arg0, char arg1) { CallLog.Record(nameof(Method_Private_Static_String_String_Char_1), arg0, arg1); return CallLog.Return<string>(); }
+    public Il2CppSystem.Text.StringBuilder Method_Private_StringBuilder_Char_List_1_String_StringBuilder_StringBuilder_Boolean_2(char arg0, Il2CppSystem.Collections.Generic.List<string> arg1, Il2CppSystem.Text.StringBuilder arg2, Il2CppSystem.Text.StringBuilder arg3, bool arg4) { CallLog.Record(nameof(Method_Private_StringBuilder_Char_List_1_String_StringBuilder_StringBuilder_Boolean_2), arg0, arg1, arg2, arg3, arg4); return CallLog.Return<Il2CppSystem.Text.StringBuilder>(); }
     public void Method_Private_Void_List_1_String_String_2(Il2CppSystem.Collections.Generic.List<string> arg0, string arg1) { CallLog.Record(nameof(Method_Private_Void_List_1_String_String_2), arg0, arg1); }
-    public bool Method_Public_Virtual_Final_New_Boolean_String_11(string arg0) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_Boolean_String_11), arg0); return default; }
-    public bool Method_Public_Virtual_Final_New_Boolean_String_7(string arg0) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_Boolean_String_7), arg0); return default; }
-    public InterfacePublicAbstractInRe1StVoBoStBoVoInUnique Method_Public_Virtual_Final_New_InterfacePublicAbstractInRe1StVoBoStBoVoInUnique_4() { CallLog.Record(nameof(Method_Public_Virtual_Final_New_InterfacePublicAbstractInRe1StVoBoStBoVoInUnique_4)); return default; }
-    public Il2CppSystem.Nullable<Il2CppSystem.ValueTuple<int, int, string>> Method_Public_Virtual_Final_New_Nullable_1_ValueTuple_3_Int32_Int32_String_String_String_3(string arg0, string arg1) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_Nullable_1_ValueTuple_3_Int32_Int32_String_String_String_3), arg0, arg1); return default; }
-    public Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<string> Method_Public_Virtual_Final_New_ReadOnlyCollection_1_String_String_0(string arg0) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_ReadOnlyCollection_1_String_String_0), arg0); return default; }
-    public Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<string> Method_Public_Virtual_Final_New_ReadOnlyCollection_1_String_String_Boolean_3(string arg0, bool arg1) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_ReadOnlyCollection_1_String_String_Boolean_3), arg0, arg1); return default; }
-    public string Method_Public_Virtual_Final_New_String_String_0(string arg0) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_String_String_0), arg0); return default; }
-    public string Method_Public_Virtual_Final_New_String_String_Char_1(string arg0, char arg1) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_String_String_Char_1), arg0, arg1); return default; }
-    public string Method_Public_Virtual_Final_New_String_String_Char_Boolean_3(string arg0, char arg1, bool arg2) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_String_String_Char_Boolean_3), arg0, arg1, arg2); return default; }
+    public bool Method_Public_Virtual_Final_New_Boolean_String_11(string arg0) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_Boolean_String_11), arg0); return CallLog.Return<bool>(); }
+    public bool Method_Public_Virtual_Final_New_Boolean_String_7(string arg0) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_Boolean_String_7), arg0); return CallLog.Return<bool>(); }
+    public InterfacePublicAbstractInRe1StVoBoStBoVoInUnique Method_Public_Virtual_Final_New_InterfacePublicAbstractInRe1StVoBoStBoVoInUnique_4() { CallLog.Record(nameof(Method_Public_Virtual_Final_New_InterfacePublicAbstractInRe1StVoBoStBoVoInUnique_4)); return CallLog.Return<InterfacePublicAbstractInRe1StVoBoStBoVoInUnique>(); }
+    public Il2CppSystem.Nullable<Il2CppSystem.ValueTuple<int, int, string>> Method_Public_Virtual_Final_New_Nullable_1_ValueTuple_3_Int32_Int32_String_String_String_3(string arg0, string arg1) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_Nullable_1_ValueTuple_3_Int32_Int32_String_String_String_3), arg0, arg1); return CallLog.Return<Il2CppSystem.Nullable<Il2CppSystem.ValueTuple<int, int, string>>>(); }
+    public Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<string> Method_Public_Virtual_Final_New_ReadOnlyCollection_1_String_String_0(string arg0) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_ReadOnlyCollection_1_String_String_0), arg0); return CallLog.Return<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<string>>(); }
+    public Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<string> Method_Public_Virtual_Final_New_ReadOnlyCollection_1_String_String_Boolean_3(string arg0, bool arg1) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_ReadOnlyCollection_1_String_String_Boolean_3), arg0, arg1); return CallLog.Return<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<string>>(); }
+    public string Method_Public_Virtual_Final_New_String_String_0(string arg0) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_String_String_0), arg0); return CallLog.Return<string>(); }
+    public string Method_Public_Virtual_Final_New_String_String_Char_1(string arg0, char arg1) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_String_String_Char_1), arg0, arg1); return CallLog.Return<string>(); }
+    public string Method_Public_Virtual_Final_New_String_String_Char_Boolean_3(string arg0, char arg1, bool arg2) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_String_String_Char_Boolean_3), arg0, arg1, arg2); return CallLog.Return<string>(); }
 }
 public class ObjectPublicAbstractObStAc12ObAc1BoStUnique : UnhollowerBaseLib.Il2CppObjectBase { }
 public class ObjectPublicAbstractSealedVeInUnique : UnhollowerBaseLib.Il2CppObjectBase
 {
     public static UnhollowerBaseLib.Il2CppReferenceArray<UnhollowerBaseLib.Il2CppStructArray<int>> field_Public_Static_ArrayOf_ArrayOf_Int32_0;
     public static UnityEngine.Vector3[] field_Public_Static_ArrayOf_Vector3_0;
-    public static UnityEngine.Vector3[] Method_Public_Static_ArrayOf_Vector3_EnumPublicSealedvaNoEaSoWeUpDo7vUnique_Single_Vector3_0(EnumPublicSealedvaNoEaSoWeUpDo7vUnique arg0, float arg1, UnityEngine.Vector3 arg2) { CallLog.Record(nameof(Method_Public_Static_ArrayOf_Vector3_EnumPublicSealedvaNoEaSoWeUpDo7vUnique_Single_Vector3_0), arg0, arg1, arg2); return default; }
-    public static UnityEngine.Vector3[] Method_Public_Static_ArrayOf_Vector3_Int32_Single_Vector3_0(int arg0, float arg1, UnityEngine.Vector3 arg2) { CallLog.Record(nameof(Method_Public_Static_ArrayOf_Vector3_Int32_Single_Vector3_0), arg0, arg1, arg2); return default; }
+    public static UnityEngine.Vector3[] Method_Public_Static_ArrayOf_Vector3_EnumPublicSealedvaNoEaSoWeUpDo7vUnique_Single_Vector3_0(EnumPublicSealedvaNoEaSoWeUpDo7vUnique arg0, float arg1, UnityEngine.Vector3 arg2) { CallLog.Record(nameof(Method_Public_Static_ArrayOf_Vector3_EnumPublicSealedvaNoEaSoWeUpDo7vUnique_Single_Vector3_0), arg0, arg1, arg2); return CallLog.Return<UnityEngine.Vector3[]>(); }
+    public static UnityEngine.Vector3[] Method_Public_Static_ArrayOf_Vector3_Int32_Single_Vector3_0(int arg0, float arg1, UnityEngine.Vector3 arg2) { CallLog.Record(nameof(Method_Public_Static_ArrayOf_Vector3_Int32_Single_Vector3_0), arg0, arg1, arg2); return CallLog.Return<UnityEngine.Vector3[]>(); }
 }
 public class ObjectPublicBoInBoCSItBoInSiBySiUnique : UnhollowerBaseLib.Il2CppObjectBase
 {
@@ -1067,8 +1068,8 @@ public class ObjectPublicBoInBoCSItBoInSiBySiUnique : UnhollowerBaseLib.Il2CppOb
     public int field_Public_Int32_3;
     public float field_Public_Single_0;
     public void Method_Private_Void_PDM_0() { CallLog.Record(nameof(Method_Private_Void_PDM_0)); }
-    public bool Method_Public_Boolean_Int32_0(int arg0) { CallLog.Record(nameof(Method_Public_Boolean_Int32_0), arg0); return default; }
-    public bool Method_Public_Boolean_Int32_Int32_0(int arg0, int arg1) { CallLog.Record(nameof(Method_Public_Boolean_Int32_Int32_0), arg0, arg1); return default; }
+    public bool Method_Public_Boolean_Int32_0(int arg0) { CallLog.Record(nameof(Method_Public_Boolean_Int32_0), arg0); return CallLog.Return<bool>(); }
+    public bool Method_Public_Boolean_Int32_Int32_0(int arg0, int arg1) { CallLog.Record(nameof(Method_Public_Boolean_Int32_Int32_0), arg0, arg1); return CallLog.Return<bool>(); }
     public void Method_Public_Void_1() { CallLog.Record(nameof(Method_Public_Void_1)); }
     public void Method_Public_Void_3() { CallLog.Record(nameof(Method_Public_Void_3)); }
     public void Method_Public_Void_ArrayOf_Byte_Int32_0(byte[] arg0, int arg1) { CallLog.Record(nameof(Method_Public_Void_ArrayOf_Byte_Int32_0), arg0, arg1); }
@@ -1084,10 +1085,10 @@ public class ObjectPublicLi1StInStUnique : UnhollowerBaseLib.Il2CppObjectBase
 {
     public UnhollowerBaseLib.Il2CppStringArray field_Private_ArrayOf_0;
     public Il2CppSystem.Collections.Generic.List<string> field_Protected_List_1_String_0;
-    public bool Method_Public_Virtual_Final_New_Boolean_ArrayOf_14(string[] arg0) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_Boolean_ArrayOf_14), (object)arg0); return default; }
-    public bool Method_Public_Virtual_Final_New_Boolean_List_1_String_15(Il2CppSystem.Collections.Generic.List<string> arg0) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_Boolean_List_1_String_15), arg0); return default; }
-    public bool Method_Public_Virtual_Final_New_Boolean_String_5(string arg0) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_Boolean_String_5), arg0); return default; }
-    public int Method_Public_Virtual_Final_New_Int32_1() { CallLog.Record(nameof(Method_Public_Virtual_Final_New_Int32_1)); return default; }
+    public bool Method_Public_Virtual_Final_New_Boolean_ArrayOf_14(string[] arg0) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_Boolean_ArrayOf_14), (object)arg0); return CallLog.Return<bool>(); }
+    public bool Method_Public_Virtual_Final_New_Boolean_List_1_String_15(Il2CppSystem.Collections.Generic.List<string> arg0) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_Boolean_List_1_String_15), arg0); return CallLog.Return<bool>(); }
+    public bool Method_Public_Virtual_Final_New_Boolean_String_5(string arg0) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_Boolean_String_5), arg0); return CallLog.Return<bool>(); }
+    public int Method_Public_Virtual_Final_New_Int32_1() { CallLog.Record(nameof(Method_Public_Virtual_Final_New_Int32_1)); return CallLog.Return<int>(); }
     public void Method_Public_Virtual_Final_New_Void_8() { CallLog.Record(nameof(Method_Public_Virtual_Final_New_Void_8)); }
     public void Method_Public_Virtual_Final_New_Void_ArrayOf_9(string[] arg0) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_Void_ArrayOf_9), (object)arg0); }
     public void Method_Public_Virtual_Final_New_Void_List_1_String_9(Il2CppSystem.Collections.Generic.List<string> arg0) { CallLog.Record(nameof(Method_Public_Virtual_Final_New_Void_List_1_String_9), arg0); }
@@ -1102,11 +1103,11 @@ public class ObjectPublicSiBoSiSiSiUnique : UnhollowerBaseLib.Il2CppObjectBase
     public bool field_Private_Boolean_0;
     public float field_Private_Single_0;
     public float field_Private_Single_1;
-    public bool Method_Public_Boolean_3() { CallLog.Record(nameof(Method_Public_Boolean_3)); return default; }
-    public bool Method_Public_Boolean_4() { CallLog.Record(nameof(Method_Public_Boolean_4)); return default; }
-    public int Method_Public_Int32_4() { CallLog.Record(nameof(Method_Public_Int32_4)); return default; }
-    public float Method_Public_Single_14() { CallLog.Record(nameof(Method_Public_Single_14)); return default; }
-    public float Method_Public_Single_18() { CallLog.Record(nameof(Method_Public_Single_18)); return default; }
+    public bool Method_Public_Boolean_3() { CallLog.Record(nameof(Method_Public_Boolean_3)); return CallLog.Return<bool>(); }
+    public bool Method_Public_Boolean_4() { CallLog.Record(nameof(Method_Public_Boolean_4)); return CallLog.Return<bool>(); }
+    public int Method_Public_Int32_4() { CallLog.Record(nameof(Method_Public_Int32_4)); return CallLog.Return<int>(); }
+    public float Method_Public_Single_14() { CallLog.Record(nameof(Method_Public_Single_14)); return CallLog.Return<float>(); }
+    public float Method_Public_Single_18() { CallLog.Record(nameof(Method_Public_Single_18)); return CallLog.Return<float>(); }
     public void Method_Public_Void_PDM_6() { CallLog.Record(nameof(Method_Public_Void_PDM_6)); }
     public void Method_Public_Void_Single_18(float arg0) { CallLog.Record(nameof(Method_Public_Void_Single_18), arg0); }
     public void Method_Public_Void_Single_24(float arg0) { CallLog.Record(nameof(Method_Public_Void_Single_24), arg0); }
@@ -1198,7 +1199,7 @@ public class Transition : UnhollowerBaseLib.Il2CppObjectBase
     public MonoBehaviourPublicObRaovInObSiSiUnique.MulticastDelegateNPublicSealedVoUnique field_Private_MulticastDelegateNPublicSealedVoUnique_0;
     public float field_Private_Single_0;
     public float field_Private_Single_1;
-    public Il2CppSystem.Collections.IEnumerator Method_Private_IEnumerator_Single_0(float arg0) { CallLog.Record(nameof(Method_Private_IEnumerator_Single_0), arg0); return default; }
+    public Il2CppSystem.Collections.IEnumerator Method_Private_IEnumerator_Single_0(float arg0) { CallLog.Record(nameof(Method_Private_IEnumerator_Single_0), arg0); return CallLog.Return<Il2CppSystem.Collections.IEnumerator>(); }
 }
 public class UiBtn : UnhollowerBaseLib.Il2CppObjectBase
 {
@@ -1229,10 +1230,10 @@ public class WaterSplash : UnhollowerBaseLib.Il2CppObjectBase
 }
 public class zzTransparencyCapture : UnhollowerBaseLib.Il2CppObjectBase
 {
-    public static UnityEngine.Color Method_Private_Static_Color_Color_Color_PDM_4(UnityEngine.Color arg0, UnityEngine.Color arg1) { CallLog.Record(nameof(Method_Private_Static_Color_Color_Color_PDM_4), arg0, arg1); return default; }
-    public static float Method_Private_Static_Single_Single_Single_PDM_0(float arg0, float arg1) { CallLog.Record(nameof(Method_Private_Static_Single_Single_Single_PDM_0), arg0, arg1); return default; }
-    public static UnityEngine.Texture2D Method_Private_Static_Texture2D_Rect_PDM_3(UnityEngine.Rect arg0) { CallLog.Record(nameof(Method_Private_Static_Texture2D_Rect_PDM_3), arg0); return default; }
-    public static UnityEngine.Texture2D Method_Public_Static_Texture2D_PDM_0() { CallLog.Record(nameof(Method_Public_Static_Texture2D_PDM_0)); return default; }
-    public static UnityEngine.Texture2D Method_Public_Static_Texture2D_Rect_PDM_2(UnityEngine.Rect arg0) { CallLog.Record(nameof(Method_Public_Static_Texture2D_Rect_PDM_2), arg0); return default; }
+    public static UnityEngine.Color Method_Private_Static_Color_Color_Color_PDM_4(UnityEngine.Color arg0, UnityEngine.Color arg1) { CallLog.Record(nameof(Method_Private_Static_Color_Color_Color_PDM_4), arg0, arg1); return CallLog.Return<UnityEngine.Color>(); }
+    public static float Method_Private_Static_Single_Single_Single_PDM_0(float arg0, float arg1) { CallLog.Record(nameof(Method_Private_Static_Single_Single_Single_PDM_0), arg0, arg1); return CallLog.Return<float>(); }
+    public static UnityEngine.Texture2D Method_Private_Static_Texture2D_Rect_PDM_3(UnityEngine.Rect arg0) { CallLog.Record(nameof(Method_Private_Static_Texture2D_Rect_PDM_3), arg0); return CallLog.Return<UnityEngine.Texture2D>(); }
+    public static UnityEngine.Texture2D Method_Public_Static_Texture2D_PDM_0() { CallLog.Record(nameof(Method_Public_Static_Texture2D_PDM_0)); return CallLog.Return<UnityEngine.Texture2D>(); }
+    public static UnityEngine.Texture2D Method_Public_Static_Texture2D_Rect_PDM_2(UnityEngine.Rect arg0) { CallLog.Record(nameof(Method_Public_Static_Texture2D_Rect_PDM_2), arg0); return CallLog.Return<UnityEngine.Texture2D>(); }
     public static void Method_Public_Static_Void_String_PDM_0(string arg0) { CallLog.Record(nameof(Method_Public_Static_Void_String_PDM_0), arg0); }
 }

@@ -37,17 +37,20 @@ public class ExtensionTests
         var values = new Values();
         var receivers = new Dictionary<Type, object>();
         var methods = type.GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly);
+        CallLog.Results = values.Make;
 
         object[] Arguments(MethodInfo method) => method.GetParameters().Select((p, i) =>
             i == 0 && method.IsDefined(typeof(ExtensionAttribute))
                 ? receivers.TryGetValue(p.ParameterType, out var r) ? r : receivers[p.ParameterType] = values.Make(p.ParameterType)
                 : values.Make(p.ParameterType)).ToArray();
 
-        // Each call either reaches one game method with exactly the caller's arguments, or reaches
-        // none; setters that reach none store their value, which the matching getter returns.
+        // Each call either reaches one game method with exactly the caller's arguments and returns
+        // what that method gave, or reaches none; setters that reach none store their value, which
+        // the matching getter returns.
         bool Call(MethodInfo method, object[] arguments, out object result)
         {
             CallLog.Calls.Clear();
+            CallLog.Returned = null;
             try
             {
                 result = method.Invoke(null, arguments);
@@ -61,6 +64,8 @@ public class ExtensionTests
             Assert.Single(CallLog.Calls);
             var passed = method.IsDefined(typeof(ExtensionAttribute)) ? arguments.Skip(1) : arguments;
             Assert.True(Same(passed.ToArray(), CallLog.Calls[0].Args), $"{method} passed other arguments to {CallLog.Calls[0].Name}");
+            if (CallLog.Returned != null)
+                Assert.True(Same(CallLog.Returned, result), $"{method} does not return what {CallLog.Calls[0].Name} gave");
             return true;
         }
 
