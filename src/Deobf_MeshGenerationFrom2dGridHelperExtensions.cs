@@ -29,18 +29,18 @@ namespace CrabDevKit.Intermediary
         /// </summary>
         public static int[][] get_deobf_faceToEdges()
         {
-            var data = ObjectPublicAbstractSealedVeInUnique.field_Public_Static_ArrayOf_ArrayOf_Int32_0;
+            var faceToEdges = ObjectPublicAbstractSealedVeInUnique.field_Public_Static_ArrayOf_ArrayOf_Int32_0;
 
             var i = 0;
-            var arr = new int[data.Length][];
-            foreach (var arr2 in data)
+            var rows = new int[faceToEdges.Length][];
+            foreach (var row in faceToEdges)
             {
                 // Each Il2Cpp int array is converted to a managed int[] here.
-                arr[i] = arr2;
+                rows[i] = row;
                 i++;
             }
 
-            return arr;
+            return rows;
         }
 
         /// <summary>
@@ -49,18 +49,16 @@ namespace CrabDevKit.Intermediary
         /// </summary>
         public static void set_deobf_faceToEdges(int[][] deobf_faceToEdges)
         {
-            var arr = deobf_faceToEdges;
-
             var i = 0;
-            var data = new Il2CppStructArray<int>[arr.Length];
-            foreach (var arr2 in arr)
+            var rows = new Il2CppStructArray<int>[deobf_faceToEdges.Length];
+            foreach (var row in deobf_faceToEdges)
             {
                 // Each managed row is converted to an Il2Cpp struct array.
-                data[i] = arr2;
+                rows[i] = row;
                 i++;
             }
 
-            ObjectPublicAbstractSealedVeInUnique.field_Public_Static_ArrayOf_ArrayOf_Int32_0 = new Il2CppReferenceArray<Il2CppStructArray<int>>(data);
+            ObjectPublicAbstractSealedVeInUnique.field_Public_Static_ArrayOf_ArrayOf_Int32_0 = new Il2CppReferenceArray<Il2CppStructArray<int>>(rows);
         }
 
         public static Vector3[] Deobf_GenerateMesh(int direction, float scale, Vector3 offset)

@@ -27,17 +27,17 @@ namespace CrabDevKit.Intermediary
         /// </summary>
         public static string[] get_deobf_profanityList(this ObjectPublicLi1StInStUnique self)
         {
-            var data = self.field_Private_ArrayOf_0;
+            var profanityList = self.field_Private_ArrayOf_0;
 
             var i = 0;
-            var arr = new string[data.Length];
-            foreach (var arr2 in data)
+            var words = new string[profanityList.Length];
+            foreach (var word in profanityList)
             {
-                arr[i] = arr2;
+                words[i] = word;
                 i++;
             }
 
-            return arr;
+            return words;
         }
 
         /// <summary>
