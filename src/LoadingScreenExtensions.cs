@@ -16,15 +16,15 @@ namespace CrabDevKit.Intermediary
         /// </summary>
         public static ulong[] get_assets(this MonoBehaviourPublicTeprUIObUIBotiRabamaUnique self)
         {
-            // The field is held as an Il2Cpp array, and the cast turns it into a managed ulong[]
-            // for plugins.
-            return (ulong[])self.field_Private_ArrayOf_UInt64_0;
+            // The field is held as an Il2Cpp array, and the conversion turns it into a managed
+            // ulong[] for plugins.
+            return self.field_Private_ArrayOf_UInt64_0;
         }
         public static void set_assets(this MonoBehaviourPublicTeprUIObUIBotiRabamaUnique self, ulong[] assets)
         {
-            // The managed array must be cast back to an Il2CppStructArray before it can be stored
-            // in the Il2Cpp field.
-            self.field_Private_ArrayOf_UInt64_0 = (UnhollowerBaseLib.Il2CppStructArray<ulong>)assets;
+            // The managed array is converted back to an Il2CppStructArray as it is stored in the
+            // Il2Cpp field.
+            self.field_Private_ArrayOf_UInt64_0 = assets;
         }
         public static ulong get_mapId(this MonoBehaviourPublicTeprUIObUIBotiRabamaUnique self)
         {

@@ -24,31 +24,31 @@ namespace CrabDevKit.Intermediary
         }
         public static ulong[] get_UIDToSteamId(this MonoBehaviourPublicCSDi2UIInstObUIloDiUnique self)
         {
-            // The cast converts the Il2Cpp ulong array into a managed ulong[].
-            return (ulong[])self.field_Private_ArrayOf_UInt64_0;
+            // The conversion turns the Il2Cpp ulong array into a managed ulong[].
+            return self.field_Private_ArrayOf_UInt64_0;
         }
         public static void set_UIDToSteamId(this MonoBehaviourPublicCSDi2UIInstObUIloDiUnique self, ulong[] UIDToSteamId)
         {
-            self.field_Private_ArrayOf_UInt64_0 = (UnhollowerBaseLib.Il2CppStructArray<ulong>)UIDToSteamId;
+            self.field_Private_ArrayOf_UInt64_0 = UIDToSteamId;
         }
         public static ObjectPublicBoInBoCSItBoInSiBySiUnique[] get_clients(this MonoBehaviourPublicCSDi2UIInstObUIloDiUnique self)
         {
             // Il2CppReferenceArray is used here because the elements are reference types, not
             // structs.
-            return (ObjectPublicBoInBoCSItBoInSiBySiUnique[])self.field_Private_ArrayOf_ObjectPublicBoInBoCSItBoInSiBySiUnique_0;
+            return self.field_Private_ArrayOf_ObjectPublicBoInBoCSItBoInSiBySiUnique_0;
         }
         public static void set_clients(this MonoBehaviourPublicCSDi2UIInstObUIloDiUnique self, ObjectPublicBoInBoCSItBoInSiBySiUnique[] clients)
         {
-            self.field_Private_ArrayOf_ObjectPublicBoInBoCSItBoInSiBySiUnique_0 = (UnhollowerBaseLib.Il2CppReferenceArray<ObjectPublicBoInBoCSItBoInSiBySiUnique>)clients;
+            self.field_Private_ArrayOf_ObjectPublicBoInBoCSItBoInSiBySiUnique_0 = clients;
         }
         public static bool[] get_backing_colorsTaken(this MonoBehaviourPublicCSDi2UIInstObUIloDiUnique self)
         {
             // This is the raw field behind colorsTaken.
-            return (bool[])self.field_Private_ArrayOf_Boolean_0;
+            return self.field_Private_ArrayOf_Boolean_0;
         }
         public static void set_backing_colorsTaken(this MonoBehaviourPublicCSDi2UIInstObUIloDiUnique self, bool[] backing_colorsTaken)
         {
-            self.field_Private_ArrayOf_Boolean_0 = (UnhollowerBaseLib.Il2CppStructArray<bool>)backing_colorsTaken;
+            self.field_Private_ArrayOf_Boolean_0 = backing_colorsTaken;
         }
         public static bool get_backing_practiceMode(this MonoBehaviourPublicCSDi2UIInstObUIloDiUnique self)
         {
@@ -98,12 +98,12 @@ namespace CrabDevKit.Intermediary
         }
         public static bool[] get_colorsTaken(this MonoBehaviourPublicCSDi2UIInstObUIloDiUnique self)
         {
-            // This is the named member, which is cast to a managed bool[] just like the raw field.
-            return (bool[])self.colorsTaken;
+            // This is the named member, converted to a managed bool[] just like the raw field.
+            return self.colorsTaken;
         }
         public static void set_colorsTaken(this MonoBehaviourPublicCSDi2UIInstObUIloDiUnique self, bool[] colorsTaken)
         {
-            self.colorsTaken = (UnhollowerBaseLib.Il2CppStructArray<bool>)colorsTaken;
+            self.colorsTaken = colorsTaken;
         }
         public static CSteamID get_currentLobby(this MonoBehaviourPublicCSDi2UIInstObUIloDiUnique self)
         {

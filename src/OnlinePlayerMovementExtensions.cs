@@ -1,4 +1,3 @@
-using UnhollowerBaseLib;
 using UnityEngine;
 using OnlinePlayerMovement = MonoBehaviourPublicObVeSiVeRiSiAnVeanTrUnique;
 using PlayerManager = MonoBehaviourPublicCSstReshTrheObplBojuUnique;
@@ -258,7 +257,7 @@ namespace CrabDevKit.Intermediary
 		/// </summary>
 		public static Collider[] get_deobf_groundCheck(this OnlinePlayerMovement self)
 		{
-			return (Collider[])self.field_Private_ArrayOf_Collider_0;
+			return self.field_Private_ArrayOf_Collider_0;
 		}
 		
 		/// <summary>
@@ -267,7 +266,7 @@ namespace CrabDevKit.Intermediary
 		/// </summary>
 		public static void set_deobf_groundCheck(this OnlinePlayerMovement self, Collider[] deobf_groundCheck)
 		{
-			self.field_Private_ArrayOf_Collider_0 = (Il2CppReferenceArray<Collider>)deobf_groundCheck;
+			self.field_Private_ArrayOf_Collider_0 = deobf_groundCheck;
 		}
 		
 		public static float get_currentUpperBodyRotation(this OnlinePlayerMovement self)

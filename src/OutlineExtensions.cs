@@ -1,5 +1,4 @@
 using Il2CppSystem.Collections.Generic;
-using UnhollowerBaseLib;
 using UnityEngine;
 using Outline = MonoBehaviourPublicHa1MeObouCoSiouBoprUnique;
 
@@ -33,12 +32,12 @@ namespace CrabDevKit.Intermediary
 		/// </summary>
 		public static Renderer[] get_renderers(this Outline self)
 		{
-			return (Renderer[])self.field_Private_ArrayOf_Renderer_0;
+			return self.field_Private_ArrayOf_Renderer_0;
 		}
 		
 		public static void set_renderers(this Outline self, Renderer[] renderers)
 		{
-			self.field_Private_ArrayOf_Renderer_0 = (Il2CppReferenceArray<Renderer>)renderers;
+			self.field_Private_ArrayOf_Renderer_0 = renderers;
 		}
 		
 		public static Material get_outlineMaskMaterial(this Outline self)
